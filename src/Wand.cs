@@ -30,9 +30,7 @@ namespace Magic
 
 		public static void OpenUrl(int mode, string url)
 		{
-			object[] args = { mode, url };
-
-			NativeCall("com.spaghetti.fast.utils.StaticHelper", "openUrlType", args);
+			NativeCall("com.spaghetti.fast.utils.StaticHelper", "openUrlType", new object[] { mode, url });
 		}
 	
 
